@@ -1,0 +1,97 @@
+using System;
+using DALManager;
+
+namespace BL
+{
+    public static class ConversionHelpers
+    {
+        #region Entities -> Model
+
+        public static Model.User ConvertEntitiesToModelUser(User user) 
+        {            
+            return new Model.User()
+            {
+                ID = user.Id,
+                Username = user.Username,
+                Password = user.Password,
+                Type = new Model.UserType { ID = user.UserType.Id , Type = user.UserType.Type },
+            };
+        }
+
+        public static User ConvertModelUserToEntities(Model.User user)
+        {
+            return new User
+            {
+                Username = user.Username,
+                Password = user.Password,
+                UserType = new UserType { Type = user.Type.Type },
+            };
+        }
+
+        public static Model.Income ConvertEntitiesIncomeToModelIncome(Income income)
+        {            
+            return new Model.Income()
+            {
+                ID = income.Id,
+                UserID = income.UsersId,
+                Amount = income.Amount,
+                ActionDate = income.Date,
+                Comment = income.Comment
+            };
+        }
+
+        public static Income ConvertModelIncomeToEntitiesIncome(Model.Income income)
+        {               
+            return new Income()
+            {
+                Id = income.ID,
+                UsersId = income.UserID,
+                Amount = income.Amount,
+                Date = income.ActionDate,
+                Comment = income.Comment
+            };
+        }
+
+        public static Model.Outcome ConvertEntitiesOutcomeToModelOutcome(Outcome outccome)
+        {
+            return new Model.Outcome() 
+            {
+                ID = outccome.Id,
+                UserID = outccome.UsersId,
+                Amount = outccome.Amount,
+                ActionDate = outccome.Date,
+                Comment = outccome.Comment
+            };
+        }
+
+        public static Outcome ConvertModelOutcomeToEntitiesOutcome(Model.Outcome outccome)
+        {
+            return new Outcome()
+            {
+                Id = outccome.ID,
+                UsersId = outccome.UserID,
+                Amount = outccome.Amount,
+                Date = outccome.ActionDate,
+                Comment = outccome.Comment
+            };
+        }
+
+        public static Model.UserType ConvertEntitiesUserTypeToModelUserType(UserType usertp) { 
+        
+            return new Model.UserType() { 
+                ID = usertp.Id,
+                Type = usertp.Type
+            };
+        }
+
+        public static UserType ConvertModelUserTypeToEntitiesUserType(Model.UserType usertp) { 
+        
+            return new UserType() {
+                Id = usertp.ID,
+                Type = usertp.Type
+            };
+        }
+        #endregion
+          
+    }
+}
