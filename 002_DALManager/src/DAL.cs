@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Security.Cryptography;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using DALManager;
 using MyExceptions;
 

@@ -1,7 +1,7 @@
 namespace DALManager
 {
-    using System.Data.Objects;
-    using System.Data.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.EntityClient;
     
     public partial class HouseKeepingContext : ObjectContext
     {

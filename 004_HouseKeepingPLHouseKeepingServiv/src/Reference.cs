@@ -18,7 +18,7 @@ namespace HouseKeepingPL.HouseKeepingServives {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class ServicesClient : System.ServiceModel.ClientBase<HouseKeepingPL.HouseKeepingServives.IServices>, HouseKeepingPL.HouseKeepingServives.IServices {
+    public class ServicesClient : System.ServiceModel.ClientBase<TestServices.Services.IServices>, TestServices.Services.IServices {
         public ServicesClient() {
         }
         
