@@ -1,0 +1,81 @@
+using System;
+using Model;
+using Xunit;
+
+namespace HouseKeeping.Tests
+{
+    /// <summary>Incomes and outcomes: recording, changing and deleting them.</summary>
+    [Collection("Host")]
+    public class ActionTests
+    {
+        readonly Host host;
+
+        public ActionTests(Host host)
+        {
+            this.host = host;
+        }
+
+        int Register(string username)
+        {
+            var client = host.Client();
+            client.InsertUser(UserTests.NewUser(username, "Parent"));
+            return client.GetUser(username).ID;
+        }
+
+        static T New<T>(int userId, decimal amount, string comment, int category) where T : Model.Action, new()
+        {
+            return new T { UserID = userId, Amount = amount, ActionDate = new DateTime(2026, 3, 1), Comment = comment, ActionTp = new ActionType { ID = category } };
+        }
+
+        string Row(string table, string comment)
+        {
+            return host.Sql("SELECT UsersId, Amount, Date, Comment FROM " + table + " WHERE Comment = '" + comment + "'");
+        }
+
+        [Fact]
+        public void RecordsAnIncomeAndAnOutcome()
+        {
+            var client = host.Client();
+            int user = Register("records");
+
+            client.InsertIncome(New<Income>(user, 1250.50m, "March salary", 1));
+            client.InsertOutcome(New<Outcome>(user, 80.25m, "Groceries", 2));
+
+            Assert.Equal(user + "|1250.5|2026-03-01 00:00:00|March salary", Row("Incomes", "March salary"));
+            Assert.Equal(user + "|80.25|2026-03-01 00:00:00|Groceries", Row("Outcomes", "Groceries"));
+        }
+
+        [Fact]
+        public void ChangesAnIncomeAndAnOutcome()
+        {
+            var client = host.Client();
+            int user = Register("changes");
+            client.InsertIncome(New<Income>(user, 10m, "bonus", 1));
+            client.InsertOutcome(New<Outcome>(user, 20m, "rent", 3));
+
+            Income income = New<Income>(user, 15.75m, "bonus, corrected", 1);
+            income.ID = int.Parse(host.Sql("SELECT Id FROM Incomes WHERE Comment = 'bonus'"));
+            client.UpdateIncome(income);
+            Outcome outcome = New<Outcome>(user, 22.5m, "rent, corrected", 3);
+            outcome.ID = int.Parse(host.Sql("SELECT Id FROM Outcomes WHERE Comment = 'rent'"));
+            client.UpdateOutcome(outcome);
+
+            Assert.Equal(user + "|15.75|2026-03-01 00:00:00|bonus, corrected", Row("Incomes", "bonus, corrected"));
+            Assert.Equal(user + "|22.5|2026-03-01 00:00:00|rent, corrected", Row("Outcomes", "rent, corrected"));
+        }
+
+        [Fact]
+        public void DeletesAnIncomeAndAnOutcome()
+        {
+            var client = host.Client();
+            int user = Register("deletes");
+            client.InsertIncome(New<Income>(user, 5m, "gift", 1));
+            client.InsertOutcome(New<Outcome>(user, 6m, "cinema", 2));
+
+            client.DeleteIncome(int.Parse(host.Sql("SELECT Id FROM Incomes WHERE Comment = 'gift'")));
+            client.DeleteOutcome(int.Parse(host.Sql("SELECT Id FROM Outcomes WHERE Comment = 'cinema'")));
+
+            Assert.Equal("0|0", host.Sql("SELECT (SELECT COUNT(*) FROM Incomes WHERE UsersId = " + user + "), (SELECT COUNT(*) FROM Outcomes WHERE UsersId = " + user + ")"));
+        }
+    }
+}
