@@ -29,7 +29,7 @@ namespace HouseKeeping.Tests
 
         string Row(string table, string comment)
         {
-            return host.Sql("SELECT UsersId, Amount, Date, Comment FROM " + table + " WHERE Comment = '" + comment + "'");
+            return host.Sql("SELECT UsersId, Amount, Date, Comment, ActionTypeId FROM " + table + " WHERE Comment = '" + comment + "'");
         }
 
         [Fact]
@@ -41,8 +41,8 @@ namespace HouseKeeping.Tests
             client.InsertIncome(New<Income>(user, 1250.50m, "March salary", 1));
             client.InsertOutcome(New<Outcome>(user, 80.25m, "Groceries", 2));
 
-            Assert.Equal(user + "|1250.5|2026-03-01 00:00:00|March salary", Row("Incomes", "March salary"));
-            Assert.Equal(user + "|80.25|2026-03-01 00:00:00|Groceries", Row("Outcomes", "Groceries"));
+            Assert.Equal(user + "|1250.5|2026-03-01 00:00:00|March salary|1", Row("Incomes", "March salary"));
+            Assert.Equal(user + "|80.25|2026-03-01 00:00:00|Groceries|2", Row("Outcomes", "Groceries"));
         }
 
         [Fact]
@@ -60,8 +60,8 @@ namespace HouseKeeping.Tests
             outcome.ID = int.Parse(host.Sql("SELECT Id FROM Outcomes WHERE Comment = 'rent'"));
             client.UpdateOutcome(outcome);
 
-            Assert.Equal(user + "|15.75|2026-03-01 00:00:00|bonus, corrected", Row("Incomes", "bonus, corrected"));
-            Assert.Equal(user + "|22.5|2026-03-01 00:00:00|rent, corrected", Row("Outcomes", "rent, corrected"));
+            Assert.Equal(user + "|15.75|2026-03-01 00:00:00|bonus, corrected|1", Row("Incomes", "bonus, corrected"));
+            Assert.Equal(user + "|22.5|2026-03-01 00:00:00|rent, corrected|3", Row("Outcomes", "rent, corrected"));
         }
 
         [Fact]
@@ -76,6 +76,25 @@ namespace HouseKeeping.Tests
             client.DeleteOutcome(int.Parse(host.Sql("SELECT Id FROM Outcomes WHERE Comment = 'cinema'")));
 
             Assert.Equal("0|0", host.Sql("SELECT (SELECT COUNT(*) FROM Incomes WHERE UsersId = " + user + "), (SELECT COUNT(*) FROM Outcomes WHERE UsersId = " + user + ")"));
+        }
+
+        [Fact]
+        public void ListsExactlyAUsersIncomesAndOutcomesWithTheirCategories()
+        {
+            var client = host.Client();
+            int user = Register("lists");
+            int other = Register("other");
+            client.InsertIncome(New<Income>(user, 100m, "pension", 1));
+            client.InsertIncome(New<Income>(other, 200m, "other's pension", 1));
+            client.InsertOutcome(New<Outcome>(user, 30m, "bread", 2));
+            client.InsertOutcome(New<Outcome>(other, 40m, "other's bread", 2));
+
+            User lists = client.GetUser("lists");
+            Income income = Assert.Single(client.GetIncomesForUsers(lists));
+            Outcome outcome = Assert.Single(client.GetOutcomesForUsers(lists));
+
+            Assert.Equal(new object[] { user, 100m, "pension", 1 }, new object[] { income.UserID, income.Amount, income.Comment, income.ActionTp.ID });
+            Assert.Equal(new object[] { user, 30m, "bread", 2 }, new object[] { outcome.UserID, outcome.Amount, outcome.Comment, outcome.ActionTp.ID });
         }
     }
 }

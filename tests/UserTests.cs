@@ -57,6 +57,20 @@ namespace HouseKeeping.Tests
         }
 
         [Fact]
+        public void ChangesAUser()
+        {
+            var client = host.Client();
+            client.InsertUser(NewUser("changed", "Parent"));
+            User user = client.GetUser("changed");
+
+            user.Password = "new secret";
+            client.UpdateUser(user);
+
+            User changed = client.GetUser("changed");
+            Assert.Equal(new object[] { user.ID, "new secret", user.Type.ID, "Parent" }, new object[] { changed.ID, changed.Password, changed.Type.ID, changed.Type.Type });
+        }
+
+        [Fact]
         public void ListsTheUserTypes()
         {
             var client = host.Client();

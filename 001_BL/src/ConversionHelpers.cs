@@ -22,8 +22,10 @@ namespace BL
         {
             return new User
             {
+                Id = user.ID,
                 Username = user.Username,
                 Password = user.Password,
+                UserTypeId = user.Type.ID,
                 UserType = new UserType { Type = user.Type.Type },
             };
         }
@@ -36,7 +38,8 @@ namespace BL
                 UserID = income.UsersId,
                 Amount = income.Amount,
                 ActionDate = income.Date,
-                Comment = income.Comment
+                Comment = income.Comment,
+                ActionTp = new Model.ActionType { ID = income.ActionTypeId }
             };
         }
 
@@ -48,7 +51,8 @@ namespace BL
                 UsersId = income.UserID,
                 Amount = income.Amount,
                 Date = income.ActionDate,
-                Comment = income.Comment
+                Comment = income.Comment,
+                ActionTypeId = income.ActionTp.ID
             };
         }
 
@@ -60,7 +64,8 @@ namespace BL
                 UserID = outccome.UsersId,
                 Amount = outccome.Amount,
                 ActionDate = outccome.Date,
-                Comment = outccome.Comment
+                Comment = outccome.Comment,
+                ActionTp = new Model.ActionType { ID = outccome.ActionTypeId }
             };
         }
 
@@ -72,7 +77,8 @@ namespace BL
                 UsersId = outccome.UserID,
                 Amount = outccome.Amount,
                 Date = outccome.ActionDate,
-                Comment = outccome.Comment
+                Comment = outccome.Comment,
+                ActionTypeId = outccome.ActionTp.ID
             };
         }
 
