@@ -38,10 +38,10 @@ namespace HouseKeeping.Tests
             var client = host.Client();
             int user = Register("records");
 
-            client.InsertIncome(New<Income>(user, 1250.50m, "March salary", 1));
+            client.InsertIncome(New<Income>(user, 1250.50m, "April salary", 1));
             client.InsertOutcome(New<Outcome>(user, 80.25m, "Groceries", 2));
 
-            Assert.Equal(user + "|1250.5|2026-03-01 00:00:00|March salary|1", Row("Incomes", "March salary"));
+            Assert.Equal(user + "|1250.5|2026-03-01 00:00:00|April salary|1", Row("Incomes", "April salary"));
             Assert.Equal(user + "|80.25|2026-03-01 00:00:00|Groceries|2", Row("Outcomes", "Groceries"));
         }
 

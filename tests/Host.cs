@@ -27,13 +27,18 @@ namespace HouseKeeping.Tests
         {
             Directory.CreateDirectory(folder);
             Sql(".read '" + Path.Combine(Setting("Root"), "002_DALManager", "HouseKeeping.sql") + "'");
-            string exe = Path.Combine(Setting("Root"), "003_HouseKeepingWCFHost", "bin", Setting("Configuration"), "net48", "HouseKeepingWCFHost.exe");
-            process = Start("mono", "\"" + exe + "\"");
+            process = Start("mono", Built("003_HouseKeepingWCFHost", "HouseKeepingWCFHost.exe"));
             string line;
             while ((line = process.StandardOutput.ReadLine()) != Banner)
             {
                 if (line == null) throw new InvalidOperationException("The host ended before it started: " + process.StandardError.ReadToEnd());
             }
+        }
+
+        /// <summary>The quoted path of a program that the solution built.</summary>
+        public static string Built(string folder, string program)
+        {
+            return "\"" + Path.Combine(Setting("Root"), folder, "bin", Setting("Configuration"), "net48", program) + "\"";
         }
 
         public ServicesClient Client()
@@ -44,9 +49,15 @@ namespace HouseKeeping.Tests
         /// <summary>Runs SQL on the host's database with the sqlite3 program and returns what it prints.</summary>
         public string Sql(string sql)
         {
-            Process sqlite = Start("sqlite3", "HouseKeeping.db \"" + sql + "\"");
-            string output = sqlite.StandardOutput.ReadToEnd().Trim();
-            sqlite.WaitForExit();
+            return Run("sqlite3", "HouseKeeping.db \"" + sql + "\"");
+        }
+
+        /// <summary>Runs a program in the host's folder to its end and returns what it prints.</summary>
+        public string Run(string program, string arguments)
+        {
+            Process run = Start(program, arguments);
+            string output = run.StandardOutput.ReadToEnd().Trim();
+            run.WaitForExit();
             return output;
         }
 
