@@ -74,9 +74,6 @@ namespace SqliteEF6
                     return "SELECT " + Columns((DbNewInstanceExpression)project.Projection) + " FROM " + From(project.Input);
                 case DbLimitExpression limit:
                     return "SELECT * FROM (" + Query(limit.Argument) + ") LIMIT " + Sql(limit.Limit);
-                case DbSortExpression sort:
-                    return "SELECT * FROM " + From(sort.Input) + " ORDER BY "
-                        + string.Join(", ", sort.SortOrder.Select(k => Sql(k.Expression) + (k.Ascending ? "" : " DESC")));
                 case DbJoinExpression join:
                     string kind = e.ExpressionKind == DbExpressionKind.LeftOuterJoin ? " LEFT JOIN " : " JOIN ";
                     return "SELECT " + string.Join(", ", new[] { join.Left, join.Right }.SelectMany(b => Flatten(b.Expression, "")
@@ -127,33 +124,13 @@ namespace SqliteEF6
                     return AddParameter("p" + command.Parameters.Count, constant.ResultType, constant.Value);
                 case DbParameterReferenceExpression parameter:
                     return "@" + parameter.ParameterName;
-                case DbNullExpression _:
-                    return "NULL";
-                case DbComparisonExpression comparison:
-                    return "(" + Sql(comparison.Left) + Operators[e.ExpressionKind] + Sql(comparison.Right) + ")";
-                case DbAndExpression and:
-                    return "(" + Sql(and.Left) + " AND " + Sql(and.Right) + ")";
-                case DbOrExpression or:
-                    return "(" + Sql(or.Left) + " OR " + Sql(or.Right) + ")";
-                case DbNotExpression not:
-                    return "(NOT " + Sql(not.Argument) + ")";
-                case DbIsNullExpression isNull:
-                    return "(" + Sql(isNull.Argument) + " IS NULL)";
-                case DbCaseExpression @case:
-                    return "(CASE" + string.Concat(@case.When.Select((w, i) => " WHEN " + Sql(w) + " THEN " + Sql(@case.Then[i])))
-                        + " ELSE " + Sql(@case.Else) + " END)";
+                case DbComparisonExpression comparison when e.ExpressionKind == DbExpressionKind.Equals:
+                    return "(" + Sql(comparison.Left) + " = " + Sql(comparison.Right) + ")";
             }
             throw new NotSupportedException(e.ExpressionKind.ToString());
         }
 
-        static readonly Dictionary<DbExpressionKind, string> Operators = new Dictionary<DbExpressionKind, string>
-        {
-            { DbExpressionKind.Equals, " = " }, { DbExpressionKind.NotEquals, " <> " },
-            { DbExpressionKind.LessThan, " < " }, { DbExpressionKind.LessThanOrEquals, " <= " },
-            { DbExpressionKind.GreaterThan, " > " }, { DbExpressionKind.GreaterThanOrEquals, " >= " },
-        };
-
-        // Adds a parameter of the type's own CLR type; EF sets the value of a query's parameters
+        // Adds a parameter of the given type; EF sets the value of a query's parameters
         // later, looking them up by this bare name.
         string AddParameter(string name, TypeUsage type, object value)
         {
@@ -161,7 +138,7 @@ namespace SqliteEF6
             DbParameter parameter = command.CreateParameter();
             parameter.ParameterName = name;
             parameter.DbType = (DbType)Enum.Parse(typeof(DbType), primitive.PrimitiveTypeKind.ToString());
-            parameter.Value = value == null ? DBNull.Value : Convert.ChangeType(value, primitive.ClrEquivalentType);
+            parameter.Value = value == null ? DBNull.Value : value;
             command.Parameters.Add(parameter);
             return "@" + name;
         }

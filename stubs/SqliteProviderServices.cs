@@ -7,7 +7,6 @@ using System.Data.Entity.Core.Common;
 using System.Data.Entity.Core.Common.CommandTrees;
 using System.Data.Entity.Core.Metadata.Edm;
 using System.IO;
-using System.Linq;
 using System.Xml;
 
 namespace SqliteEF6
@@ -51,35 +50,21 @@ namespace SqliteEF6
 
         public override TypeUsage GetEdmType(TypeUsage storeType)
         {
-            return Convert(storeType, PrimitiveType.GetEdmPrimitiveType(((PrimitiveType)storeType.EdmType).PrimitiveTypeKind));
+            PrimitiveType type = PrimitiveType.GetEdmPrimitiveType(((PrimitiveType)storeType.EdmType).PrimitiveTypeKind);
+            return type.PrimitiveTypeKind == PrimitiveTypeKind.String
+                ? TypeUsage.CreateStringTypeUsage(type, true, false)
+                : TypeUsage.CreateDefaultTypeUsage(type);
         }
 
+        // Only needed to make a database from a model, which this project does not do.
         public override TypeUsage GetStoreType(TypeUsage edmType)
         {
-            PrimitiveTypeKind kind = ((PrimitiveType)edmType.EdmType).PrimitiveTypeKind;
-            return Convert(edmType, GetStoreTypes().First(t => t.PrimitiveTypeKind == kind));
+            throw new NotSupportedException("GetStoreType");
         }
 
         protected override XmlReader GetDbInformation(string informationType)
         {
             throw new NotSupportedException(informationType);
-        }
-
-        // The same type usage over another primitive type, keeping the facets that matter for it.
-        static TypeUsage Convert(TypeUsage from, PrimitiveType to)
-        {
-            Facet facet;
-            switch (to.PrimitiveTypeKind)
-            {
-                case PrimitiveTypeKind.String:
-                    return TypeUsage.CreateStringTypeUsage(to, true, false);
-                case PrimitiveTypeKind.Decimal:
-                    return from.Facets.TryGetValue("Precision", false, out facet) && facet.Value is byte
-                        ? TypeUsage.CreateDecimalTypeUsage(to, (byte)facet.Value, (byte)from.Facets["Scale"].Value)
-                        : TypeUsage.CreateDecimalTypeUsage(to);
-                default:
-                    return TypeUsage.CreateDefaultTypeUsage(to);
-            }
         }
     }
 }
