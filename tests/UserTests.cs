@@ -23,10 +23,14 @@ namespace HouseKeeping.Tests
         [Fact]
         public void RegistersAUser()
         {
-            host.Client().InsertUser(NewUser("register", "Parent"));
+            var client = host.Client();
+            client.InsertUser(NewUser("register", "Parent"));
+            UserType existing = client.GetUser("register").Type;
+            client.InsertUser(new User { Username = "register-existing", Password = "secret", Type = existing });
 
             Assert.Equal("register|secret|Parent",
                 host.Sql("SELECT u.Username, u.Password, t.Type FROM Users u JOIN UserTypes t ON t.Id = u.UserTypeId WHERE u.Username = 'register'"));
+            Assert.Equal(existing.ID + "|" + existing.ID, host.Sql("SELECT UserTypeId, (SELECT MAX(Id) FROM UserTypes) FROM Users WHERE Username = 'register-existing'"));
         }
 
         [Fact]

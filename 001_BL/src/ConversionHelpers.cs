@@ -26,7 +26,7 @@ namespace BL
                 Username = user.Username,
                 Password = user.Password,
                 UserTypeId = user.Type.ID,
-                UserType = new UserType { Type = user.Type.Type },
+                UserType = user.Type.ID == 0 ? new UserType { Type = user.Type.Type } : null,
             };
         }
 

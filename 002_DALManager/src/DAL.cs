@@ -23,9 +23,8 @@ namespace DALManager
         {
             using (HouseKeepingContext db = new HouseKeepingContext())
             {
-                // Every failure is rethrown as UserNotFoundException, a database or connection
-                // error included. The original exception's message is appended, but the exception
-                // itself is not kept as the inner exception.
+                // Only "no such user" is rethrown as UserNotFoundException, with the original
+                // exception kept as the inner exception; a database or connection error passes on.
                 try
                 {
                     // First() throws when no username matches, so "not found" arrives here as an
@@ -38,9 +37,9 @@ namespace DALManager
 
                     return foundUser;
                 }
-                catch (Exception e)
+                catch (InvalidOperationException e)
                 {
-                    throw new UserNotFoundException("User not found" + e.Message);
+                    throw new UserNotFoundException("User not found" + e.Message, e);
                 }
             }
         }

@@ -14,7 +14,7 @@ namespace HouseKeepingWCFHost
             serviceHost.Open();
 
             Console.WriteLine("Server Started, Press 'q' to kill...");
-            while (Console.ReadLine() != "q") ;
+            while (Console.ReadLine() is string line && line != "q") ;
             // Closing lets in-progress calls finish before the endpoints stop; until then the host
             // keeps accepting clients.
             serviceHost.Close();
