@@ -26,8 +26,8 @@ namespace HouseKeeping.Tests
         public Host()
         {
             Directory.CreateDirectory(folder);
-            Sql(".read '" + Path.Combine(Setting("Root"), "002_DALManager", "HouseKeeping.sql") + "'");
-            process = Start("mono", Built("003_HouseKeepingWCFHost", "HouseKeepingWCFHost.exe"));
+            Sql(".read '" + Path.Combine(Setting("Root"), "DALManager", "HouseKeeping.sql") + "'");
+            process = Start("mono", Built("HouseKeepingWCFHost", "HouseKeepingWCFHost.exe"));
             string line;
             while ((line = process.StandardOutput.ReadLine()) != Banner)
             {

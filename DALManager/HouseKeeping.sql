@@ -1,4 +1,4 @@
--- The household-accounts database (SQLite): sqlite3 HouseKeeping.db < 002_DALManager/HouseKeeping.sql
+-- The household-accounts database (SQLite): sqlite3 HouseKeeping.db < DALManager/HouseKeeping.sql
 CREATE TABLE UserTypes (Id integer PRIMARY KEY AUTOINCREMENT, Type nvarchar NOT NULL);
 CREATE TABLE Users (Id integer PRIMARY KEY AUTOINCREMENT, Username nvarchar NOT NULL, Password nvarchar NOT NULL,
     UserTypeId integer NOT NULL REFERENCES UserTypes (Id));
