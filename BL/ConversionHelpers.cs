@@ -56,29 +56,29 @@ namespace BL
             };
         }
 
-        public static Model.Outcome ConvertEntitiesOutcomeToModelOutcome(Outcome outccome)
+        public static Model.Outcome ConvertEntitiesOutcomeToModelOutcome(Outcome outcome)
         {
             return new Model.Outcome() 
             {
-                ID = outccome.Id,
-                UserID = outccome.UsersId,
-                Amount = outccome.Amount,
-                ActionDate = outccome.Date,
-                Comment = outccome.Comment,
-                ActionTp = new Model.ActionType { ID = outccome.ActionTypeId }
+                ID = outcome.Id,
+                UserID = outcome.UsersId,
+                Amount = outcome.Amount,
+                ActionDate = outcome.Date,
+                Comment = outcome.Comment,
+                ActionTp = new Model.ActionType { ID = outcome.ActionTypeId }
             };
         }
 
-        public static Outcome ConvertModelOutcomeToEntitiesOutcome(Model.Outcome outccome)
+        public static Outcome ConvertModelOutcomeToEntitiesOutcome(Model.Outcome outcome)
         {
             return new Outcome()
             {
-                Id = outccome.ID,
-                UsersId = outccome.UserID,
-                Amount = outccome.Amount,
-                Date = outccome.ActionDate,
-                Comment = outccome.Comment,
-                ActionTypeId = outccome.ActionTp.ID
+                Id = outcome.ID,
+                UsersId = outcome.UserID,
+                Amount = outcome.Amount,
+                Date = outcome.ActionDate,
+                Comment = outcome.Comment,
+                ActionTypeId = outcome.ActionTp.ID
             };
         }
 

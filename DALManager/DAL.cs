@@ -197,7 +197,7 @@ namespace DALManager
         {
             using (HouseKeepingContext db = new HouseKeepingContext())
             {
-                var outcomeDB = db.Outcomes.Where(income => income.Id == outcomeID).First();
+                var outcomeDB = db.Outcomes.Where(outcome => outcome.Id == outcomeID).First();
                 db.DeleteObject(outcomeDB);
                 db.SaveChanges();
             }
@@ -217,7 +217,7 @@ namespace DALManager
         }
         #endregion
 
-        #region Get USerTypes
+        #region Get UserTypes
         //This method returns list of UserTypes
         public List<UserType> GetUserTypes()
         {

@@ -15,7 +15,7 @@ namespace Model
         private DateTime date;
         private decimal amount;
         private string comment;
-        private ActionType action;
+        private ActionType actionType;
 
         [DataMember]
         public int ID { get => id; set => id = value; }
@@ -31,6 +31,6 @@ namespace Model
         /// The full ActionType object is sent here, including its nested UserType, not just its ID.
         /// </summary>
         [DataMember]
-        public ActionType ActionTp { get => action; set => action = value; }
+        public ActionType ActionTp { get => actionType; set => actionType = value; }
     }
 }
