@@ -41,10 +41,9 @@ namespace BL
 
         public List<Model.UserType> GetUserTypes()
         {
-            List<DALManager.UserType> tmp = dal.GetUserTypes();
             List<Model.UserType> rez = new List<Model.UserType>();
 
-            foreach (DALManager.UserType u in tmp)
+            foreach (DALManager.UserType u in dal.GetUserTypes())
             {
                 rez.Add(ConversionHelpers.ConvertEntitiesUserTypeToModelUserType(u));
             }
@@ -55,10 +54,9 @@ namespace BL
         public List<Model.Income> GetIncomesForUsers(Model.User user)
         {
 
-            List<DALManager.Income> tmp = dal.GetIncomesForUsers(ConversionHelpers.ConvertModelUserToEntities(user));
             List<Model.Income> rez = new List<Model.Income>();
 
-            foreach (DALManager.Income i in tmp)
+            foreach (DALManager.Income i in dal.GetIncomesForUsers(ConversionHelpers.ConvertModelUserToEntities(user)))
             {
                 rez.Add(ConversionHelpers.ConvertEntitiesIncomeToModelIncome(i));
             }
@@ -69,10 +67,9 @@ namespace BL
         public List<Model.Outcome> GetOutcomesForUsers(Model.User user)
         {
 
-            List<DALManager.Outcome> tmp = dal.GetOutcomesForUsers(ConversionHelpers.ConvertModelUserToEntities(user));
             List<Model.Outcome> rez = new List<Model.Outcome>();
 
-            foreach (DALManager.Outcome o in tmp)
+            foreach (DALManager.Outcome o in dal.GetOutcomesForUsers(ConversionHelpers.ConvertModelUserToEntities(user)))
             {
                 rez.Add(ConversionHelpers.ConvertEntitiesOutcomeToModelOutcome(o));
             }

@@ -30,12 +30,10 @@ namespace DALManager
                     // First() throws when no username matches, so "not found" arrives here as an
                     // exception rather than a null result. If several rows share the username, the
                     // first one returned is used.
-                    User foundUser = db.Users
+                    return db.Users
                         .Include("UserType")
                         .Where(user => user.Username == Username)
                         .First();
-
-                    return foundUser;
                 }
                 catch (InvalidOperationException e)
                 {
@@ -117,11 +115,9 @@ namespace DALManager
         {
             using (HouseKeepingContext db = new HouseKeepingContext())
             {
-                var incomes = db.Incomes
+                return db.Incomes
                     .Where(income => income.UsersId == user.Id)
                     .ToList();
-
-                return incomes;
             }
         }
 
@@ -132,11 +128,9 @@ namespace DALManager
         {
             using (HouseKeepingContext db = new HouseKeepingContext())
             {
-                var outcomes = db.Outcomes
+                return db.Outcomes
                     .Where(outcome => outcome.UsersId == user.Id)
                     .ToList();
-
-                return outcomes;
             }
         }
 
@@ -223,12 +217,8 @@ namespace DALManager
         {
             using (HouseKeepingContext db = new HouseKeepingContext())
             {
-                // The identity Select adds nothing to the query. The rows are read by ToList
-                // before the context is disposed.
-                var usertype = db.UserTypes
-                .Select(usertp => usertp);
-                    
-                return usertype.ToList();
+                // The rows are read by ToList before the context is disposed.
+                return db.UserTypes.ToList();
             }
         }
         #endregion

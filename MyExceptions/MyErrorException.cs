@@ -13,8 +13,7 @@ namespace MyExceptions
         {
             get
             {
-                // Message is never null here, so ToString only copies the same text.
-                return base.Message.ToString();
+                return base.Message;
             }
         }
 
